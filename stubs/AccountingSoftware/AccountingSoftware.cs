@@ -1,5 +1,5 @@
 // Stand-in for the maker's AccountingSoftware library, which can't be had here.
-// It holds only the members that 001_Configurator and 002_InterfaceGtk use.
+// It holds only the members that Configurator and InterfaceGtk use.
 
 namespace AccountingSoftware
 {
